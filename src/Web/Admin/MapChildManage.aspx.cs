@@ -1,0 +1,31 @@
+using System;
+using System.Linq;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using ModelService;
+using CNBD.Common;
+
+namespace IxsaRex.Admin
+{
+    public partial class MapChildManage : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (!IsPostBack)
+            {
+            }   
+        }
+
+        protected void Button2_Click(object sender, EventArgs e)
+        {
+            Helper.Message = Service.Delete(Service.Context.PermissionsChild, s => Helper.CheckedIds(GridView1).Contains(s.ID)) ? "恭喜您，删除成功！" : "删除失败！";
+            Response.Redirect(Request.Url.PathAndQuery);
+        }
+
+        protected void Button1_Click(object sender, EventArgs e)
+        {
+            Helper.RedirectRegularUrl("MapChildDetails.aspx", "tid", Helper.GetId());
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace IxsaRex.Admin {
+    
+    
+    public partial class wellcome {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Valritix {
+    
+    
+    public partial class Register3 {
+    }
+}
