@@ -1,0 +1,19 @@
+<%@ Page Title="菜单项管理" Language="C#" MasterPageFile="~/Admin/SiteMaster.Master" AutoEventWireup="true" CodeBehind="MapChildManage.aspx.cs" Inherits="IxsaRex.Admin.MapChildManage" %>
+<%@ Register Assembly="AspNetPager" Namespace="Wuqi.Webdiyer" TagPrefix="webdiyer" %>
+<asp:Content ID="Content2" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
+    <h2>菜单项管理</h2>
+    <asp:Button ID="btnInsert" runat="server" Text="添加" OnClick="Button1_Click" />
+    <asp:Button ID="btnDelete" runat="server" Text="删除" OnClick="Button2_Click" />
+    <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="False" DataKeyNames="ID">
+        <Columns>
+            <asp:TemplateField><ItemTemplate><asp:CheckBox ID="chkSelect" runat="server" /></ItemTemplate></asp:TemplateField>
+            <asp:BoundField DataField="ID" HeaderText="编号" />
+            <asp:BoundField DataField="PermissionName" HeaderText="名称" />
+            <asp:BoundField DataField="LinkPage" HeaderText="页面" />
+            <asp:BoundField DataField="Parameter" HeaderText="参数" />
+            <asp:CheckBoxField DataField="IsVisable" HeaderText="显示" />
+            <asp:HyperLinkField DataNavigateUrlFields="ID,ParentID" DataNavigateUrlFormatString="MapChildDetails.aspx?id={0}&amp;tid={1}" Text="修改" />
+        </Columns>
+    </asp:GridView>
+    <webdiyer:AspNetPager ID="AspNetPager1" runat="server" />
+</asp:Content>
