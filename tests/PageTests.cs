@@ -20,5 +20,12 @@ namespace Tests
         {
             Assert.Contains(markup, new Site().Get(path).Html);
         }
+
+        [Fact]
+        public void BrokerAddOpensBrokerDetails()
+        {
+            var site = new Site().Get("Admin/BrokerManage.aspx").Post("btnInsert");
+            Assert.Equal("/Admin/BrokerDetails.aspx", site.Url);
+        }
     }
 }

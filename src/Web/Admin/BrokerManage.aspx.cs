@@ -18,6 +18,7 @@ namespace IxsaRex.Admin
 
         protected void Button1_Click(object sender, EventArgs e)
         {
+            Response.Redirect("BrokerDetails.aspx");
         }
 
         protected void Button2_Click(object sender, EventArgs e)

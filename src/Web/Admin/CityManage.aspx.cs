@@ -14,6 +14,7 @@ namespace IxsaRex.Admin
         {
             if (!IsPostBack)
             {
+                Helper.DataSource(GridView1, Service.ToPager(Service.Context.City, AspNetPager1.CurrentPageIndex = Helper.GetPage("page"), AspNetPager1.PageSize, c => AspNetPager1.RecordCount = c));
             }
         }
         protected void Button2_Click(object sender, EventArgs e)
