@@ -14,6 +14,7 @@ namespace IxsaRex.Admin
         {
             if (!IsPostBack)
             {
+                Helper.DataSource(GridView1, Service.ToPager(Service.Context.PermissionsChild.Where(s => s.ParentID == Helper.GetId()), AspNetPager1.CurrentPageIndex = Helper.GetPage("page"), AspNetPager1.PageSize, c => AspNetPager1.RecordCount = c));
             }   
         }
 
