@@ -11,7 +11,7 @@ namespace ModelService
     {
         public static readonly Context Context = new Context();
 
-        public static IEnumerable<T> Select<T>(string where, int id) where T : Entity, new()
+        internal static IEnumerable<T> Select<T>(string where, int id) where T : Entity, new()
         {
             using (var conn = Open())
             using (var cmd = new SqliteCommand("SELECT * FROM " + typeof(T).Name + where, conn))
