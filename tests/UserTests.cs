@@ -20,10 +20,11 @@ namespace Tests
         public void DetailsShowTheUser()
         {
             var html = new Site().Get("Admin/UserDetails.aspx?id=3").Html;
-            foreach (var text in new[] { ">user3<", ">pwd3<", ">user3@example.com<", ">2026年01月04日 08:30:00<", ">remark3<" })
+            foreach (var text in new[] { ">user3<", ">******<", ">user3@example.com<", ">2026年01月04日 08:30:00<", ">&lt;b&gt;remark3&lt;/b&gt;<" })
             {
                 Assert.Contains(text, html);
             }
+            Assert.DoesNotContain("pwd3", html);
         }
 
         [Fact]

@@ -17,11 +17,11 @@ namespace IxsaRex.Admin
                 var model = Service.GetById(Service.Context.Users, Helper.GetId());
                 if (model == null) Response.Redirect("UserManage.aspx");
 
-                lblNickName.Text = model.NickName;
-                lblPwd.Text = model.Pwd;
-                lblEmail.Text = model.Email;
+                lblNickName.Text = HttpUtility.HtmlEncode(model.NickName);
+                lblPwd.Text = "******";
+                lblEmail.Text = HttpUtility.HtmlEncode(model.Email);
                 lblRegTime.Text = model.RegTime.ToString("yyyy年MM月dd日 HH:mm:ss");
-                lblRemark.Text = model.Remark;
+                lblRemark.Text = HttpUtility.HtmlEncode(model.Remark);
             }
 
             
