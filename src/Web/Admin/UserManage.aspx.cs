@@ -21,8 +21,8 @@ namespace IxsaRex.Admin
         protected void btnDelete_Click(object sender, EventArgs e)
         {
             Helper.Message = Service.Delete(Service.Context.Users, s => Helper.CheckedIds(GridView1).Contains(s.ID)) ? "恭喜您，删除成功！" : "删除失败！";
-            var m = Helper.GetPage();
-            Helper.RedirectRegularUrl(Request.Url.PathAndQuery, "page", m <= 1 ? 1 : (m - 1));
+            var page = Helper.GetPage();
+            Helper.RedirectRegularUrl(Request.Url.PathAndQuery, "page", page <= 1 ? 1 : (page - 1));
         }
 
     }
