@@ -24,18 +24,18 @@ namespace IxsaRex.Admin
         #region 获取菜单
         private string GetMenuJson()
         {
-            string jsonteamplate = "{{\"id\":\"{0}\",\"pId\":\"{1}\",\"name\":\"{2}\",{3}\"target\":\"main\",\"open\":true}},";
+            string jsonTemplate = "{{\"id\":\"{0}\",\"pId\":\"{1}\",\"name\":\"{2}\",{3}\"target\":\"main\",\"open\":true}},";
             StringBuilder jsonSb = new StringBuilder();
             foreach (var map in Service.Context.Permissions)
             {
-                jsonSb.AppendFormat(jsonteamplate, "p" + map.ID, 0, HttpUtility.JavaScriptStringEncode(map.PermissionName), "");
+                jsonSb.AppendFormat(jsonTemplate, "p" + map.ID, 0, HttpUtility.JavaScriptStringEncode(map.PermissionName), "");
             }
             foreach (var child in Service.Context.PermissionsChild)
             {
                 if (child.IsVisable)
                 {
                     var url = child.LinkPage + (string.IsNullOrEmpty(child.Parameter) ? "" : "?" + child.Parameter);
-                    jsonSb.AppendFormat(jsonteamplate, "c" + child.ID, "p" + child.ParentID, HttpUtility.JavaScriptStringEncode(child.PermissionName), "\"url\":\"" + HttpUtility.JavaScriptStringEncode(url) + "\",");
+                    jsonSb.AppendFormat(jsonTemplate, "c" + child.ID, "p" + child.ParentID, HttpUtility.JavaScriptStringEncode(child.PermissionName), "\"url\":\"" + HttpUtility.JavaScriptStringEncode(url) + "\",");
                 }
             }
             return jsonSb.ToString();
